@@ -476,7 +476,7 @@ namespace VelreTia
                 // becomes the last semicolon-separated field of the arguments.
                 String sParameter = "PKN_SAV8;SolnoRa Shipping Agent System;";
                 System.Diagnostics.Process liveupdate = new System.Diagnostics.Process();
-                liveupdate.StartInfo.FileName = ServerDrive + "\\" + "RAUpdate_MainShell.exe";
+                liveupdate.StartInfo.FileName = System.IO.Path.Combine(ServerDrive, "RAUpdate_MainShell.exe");
  
                 liveupdate.StartInfo.Arguments = sParameter + System.Windows.Forms.Application.StartupPath;
                 liveupdate.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;

@@ -151,6 +151,14 @@ public static class Harness
         return sText;
     }
 
+    /// <summary>
+    /// The rows behind a screen's grid.
+    /// </summary>
+    public static System.Data.DataTable Grid(Control MyForm)
+    {
+        return (System.Data.DataTable)Find<DataGridView>(MyForm).DataSource;
+    }
+
     public static void Press(Control MyForm, string sCaption)
     {
         All_Controls(MyForm).OfType<Button>().First(button => button.Text.Replace("&", "") == sCaption && button.Visible).PerformClick();

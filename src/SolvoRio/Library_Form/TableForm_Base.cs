@@ -94,7 +94,10 @@ namespace SolvoRio.Library_Form.TableForm
         protected bool Save_Table()
         {
             this.dataGridView1.EndEdit();
-            this.BindingContext[this.MyTable].EndCurrentEdit();
+            if (this.dataGridView1.CurrentRow != null && !this.dataGridView1.CurrentRow.IsNewRow)
+            {
+                this.BindingContext[this.MyTable].EndCurrentEdit();
+            }
             try
             {
                 this.DBAccess.Save_DataTable(this.MyTable, this.sSelectSQL, this.oValues);

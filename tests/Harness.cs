@@ -161,7 +161,9 @@ public static class Harness
 
     public static void Press(Control MyForm, string sCaption)
     {
-        All_Controls(MyForm).OfType<Button>().First(button => button.Text.Replace("&", "") == sCaption && button.Visible).PerformClick();
+        Button MyButton = All_Controls(MyForm).OfType<Button>().First(button => button.Text.Replace("&", "") == sCaption && button.Visible);
+        Assert.True(Wait_For(() => MyButton.CanSelect));
+        MyButton.PerformClick();
         Pump(50);
     }
 

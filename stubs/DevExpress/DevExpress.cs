@@ -225,11 +225,13 @@ namespace DevExpress.XtraTabbedMdi
         private void Show_Tabs()
         {
             this.MyTabs.Items.Clear();
+            Form MyActive = this.MdiParent.ActiveMdiChild;
+            if (MyActive != null && MyActive.WindowState != FormWindowState.Maximized)
+                MyActive.WindowState = FormWindowState.Maximized;
             foreach (Form MyChild in this.MdiParent.MdiChildren)
             {
                 Form MyForm = MyChild;
-                MyForm.WindowState = FormWindowState.Maximized;
-                ToolStripButton MyTab = new ToolStripButton(MyForm.Text) { Checked = MyForm == this.MdiParent.ActiveMdiChild };
+                ToolStripButton MyTab = new ToolStripButton(MyForm.Text) { Checked = MyForm == MyActive };
                 MyTab.Click += (sender, e) => MyForm.Activate();
                 this.MyTabs.Items.Add(MyTab);
             }

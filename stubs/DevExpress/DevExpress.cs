@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -220,18 +221,16 @@ namespace DevExpress.XtraTabbedMdi
             this.MdiParent.Controls.Add(this.MyTabs);
             this.MdiParent.Controls.SetChildIndex(this.MyTabs, this.MdiParent.Controls.IndexOf(this.MdiParent.MainMenuStrip));
             this.MdiParent.MdiChildActivate += (sender, e) => this.Show_Tabs();
+            this.MdiParent.Controls.OfType<MdiClient>().First().ControlAdded += (sender, e) => ((Form)e.Control).WindowState = FormWindowState.Maximized;
         }
 
         private void Show_Tabs()
         {
             this.MyTabs.Items.Clear();
-            Form MyActive = this.MdiParent.ActiveMdiChild;
-            if (MyActive != null && MyActive.WindowState != FormWindowState.Maximized)
-                MyActive.WindowState = FormWindowState.Maximized;
             foreach (Form MyChild in this.MdiParent.MdiChildren)
             {
                 Form MyForm = MyChild;
-                ToolStripButton MyTab = new ToolStripButton(MyForm.Text) { Checked = MyForm == MyActive };
+                ToolStripButton MyTab = new ToolStripButton(MyForm.Text) { Checked = MyForm == this.MdiParent.ActiveMdiChild };
                 MyTab.Click += (sender, e) => MyForm.Activate();
                 this.MyTabs.Items.Add(MyTab);
             }

@@ -11,7 +11,8 @@ namespace SolvoRio.Library_Form.TableForm
     /// <summary>
     /// A grid over one local table, optionally filtered, in a mode: "EDIT" (edit, add and delete rows),
     /// "NEW" (starts with no rows; add rows), "DELETE" (read-only; Delete removes the selected rows) or
-    /// "VIEW" (read-only). Save writes the changes; a new row's Status starts as "NEW".
+    /// "VIEW" (read-only). Save writes the changes, but not the blank rows the grid adds; a new row's
+    /// Status starts as "NEW".
     /// </summary>
     public class TableForm_Base : Form
     {
@@ -94,9 +95,14 @@ namespace SolvoRio.Library_Form.TableForm
         protected bool Save_Table()
         {
             this.dataGridView1.EndEdit();
-            if (this.dataGridView1.CurrentRow != null && !this.dataGridView1.CurrentRow.IsNewRow)
+            this.BindingContext[this.MyTable].EndCurrentEdit();
+            // The grid's placeholder rows that nothing was typed into are not saved.
+            foreach (DataRow MyRow in this.MyTable.Select("", "", DataViewRowState.Added))
             {
-                this.BindingContext[this.MyTable].EndCurrentEdit();
+                if (this.MyTable.Columns.Cast<DataColumn>().All(column => MyRow[column].Equals(column.DefaultValue)))
+                {
+                    MyRow.Delete();
+                }
             }
             try
             {

@@ -37,26 +37,26 @@ public static class Harness
             Sql(sStatement);
     }
 
-    public static DBLayer_Connection Sql(string sStatement)
+    public static void Sql(string sStatement)
     {
-        DBLayer_Connection DBAccess = new DBLayer_Connection();
-        DBAccess.Open_DBConnection("SystemDB");
-        DBAccess.Execute_Command(sStatement);
-        return DBAccess;
+        SystemDB().Execute_Command(sStatement);
     }
 
     public static string[] Rows(string sQuery)
     {
-        DBLayer_Connection DBAccess = new DBLayer_Connection();
-        DBAccess.Open_DBConnection("SystemDB");
-        return DBAccess.Fill_DataTable(sQuery).Rows.Cast<System.Data.DataRow>().Select(row => string.Join("|", row.ItemArray)).ToArray();
+        return SystemDB().Fill_DataTable(sQuery).Rows.Cast<System.Data.DataRow>().Select(row => string.Join("|", row.ItemArray)).ToArray();
     }
 
     public static string[] Columns(string sTableName)
     {
+        return SystemDB().Get_Columns(sTableName);
+    }
+
+    private static DBLayer_Connection SystemDB()
+    {
         DBLayer_Connection DBAccess = new DBLayer_Connection();
         DBAccess.Open_DBConnection("SystemDB");
-        return DBAccess.Get_Columns(sTableName);
+        return DBAccess;
     }
 
     public static MainCenter Start()

@@ -21,7 +21,7 @@ namespace SolvoRio.Library_Form.TableForm
         private Button btnDownload;
 
         protected DBLayer_Connection DBAccess = new DBLayer_Connection();
-        protected bool lLoaded;
+        private bool lLoaded;
         private String sList;
         private String sLocalTable;
 

@@ -17,7 +17,7 @@ namespace SolvoRio.Library_Form.TableForm
     public class TableForm_Base : Form
     {
         protected DataGridView dataGridView1;
-        protected FlowLayoutPanel panelButtons;
+        private FlowLayoutPanel panelButtons;
         protected Label lblInfo;
         private Button btnSave;
         private Button btnDelete;

@@ -578,11 +578,11 @@ namespace VelreTia
 
             System.Windows.Forms.Form MyForm = new SolvoRio.SolnoRa_SA.Maintenance_Setting.EmailSetting_Form(ref result);
 
+            // The wait form is closed before the modal dialog, so that it does not stay over
+            // the dialog while the dialog is open, nor stay open when the dialog does not open.
+            SplashScreenManager.CloseForm(false);
             if (result == true)
             {
-                // The wait form is closed before the modal dialog, so that it does not stay over
-                // the dialog while the dialog is open.
-                SplashScreenManager.CloseForm(false);
                 MyForm.ShowDialog();
                 
             }

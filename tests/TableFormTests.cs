@@ -123,6 +123,8 @@ public class TableFormTests
         {
             Assert.Equal("table Country not found: run Database Structure Sync", Harness.Dialog(() => Harness.Click(MyMain, "Table Center/Country")));
             Assert.Empty(MyMain.MdiChildren);
+            Assert.Equal("table EmailSetting not found: run Database Structure Sync", Harness.Dialog(() => Harness.Click(MyMain, "File/Email Setting")));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is VelreTia.WaitForm1);
         }
     }
 }

@@ -220,8 +220,10 @@ namespace DevExpress.XtraTabbedMdi
         {
             this.MdiParent.Controls.Add(this.MyTabs);
             this.MdiParent.Controls.SetChildIndex(this.MyTabs, this.MdiParent.Controls.IndexOf(this.MdiParent.MainMenuStrip));
+            MdiClient MyClient = this.MdiParent.Controls.OfType<MdiClient>().First();
+            MyClient.ControlAdded += (sender, e) => ((Form)e.Control).WindowState = FormWindowState.Maximized;
+            MyClient.ControlRemoved += (sender, e) => this.Show_Tabs();
             this.MdiParent.MdiChildActivate += (sender, e) => this.Show_Tabs();
-            this.MdiParent.Controls.OfType<MdiClient>().First().ControlAdded += (sender, e) => ((Form)e.Control).WindowState = FormWindowState.Maximized;
         }
 
         private void Show_Tabs()

@@ -59,8 +59,13 @@ public static class Harness
         return DBAccess;
     }
 
+    /// <summary>
+    /// Closes what an earlier test left open (alerts, screens), then starts MainCenter.
+    /// </summary>
     public static MainCenter Start()
     {
+        foreach (Form MyForm in Application.OpenForms.Cast<Form>().ToArray())
+            MyForm.Close();
         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         MainCenter MyMain = new MainCenter();
         MyMain.Show();

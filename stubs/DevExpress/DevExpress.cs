@@ -261,7 +261,8 @@ namespace DevExpress.XtraBars.Alerter
             MyAlert.Controls.Add(new Label { Text = info.Text, Dock = DockStyle.Fill, Image = info.Image, ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleRight });
             MyAlert.Location = new Point(owner.Bounds.Right - MyAlert.Width - 10, owner.Bounds.Bottom - MyAlert.Height - 40);
             Timer MyTimer = new Timer { Interval = 6000 };
-            MyTimer.Tick += (sender, e) => { MyTimer.Dispose(); MyAlert.Close(); };
+            MyTimer.Tick += (sender, e) => MyAlert.Close();
+            MyAlert.FormClosed += (sender, e) => MyTimer.Dispose();
             MyTimer.Start();
             MyAlert.Show(owner);
         }

@@ -231,9 +231,8 @@ namespace DevExpress.XtraTabbedMdi
             this.MyTabs.Items.Clear();
             foreach (Form MyChild in this.MdiParent.MdiChildren)
             {
-                Form MyForm = MyChild;
-                ToolStripButton MyTab = new ToolStripButton(MyForm.Text) { Checked = MyForm == this.MdiParent.ActiveMdiChild };
-                MyTab.Click += (sender, e) => MyForm.Activate();
+                ToolStripButton MyTab = new ToolStripButton(MyChild.Text) { Checked = MyChild == this.MdiParent.ActiveMdiChild };
+                MyTab.Click += (sender, e) => MyChild.Activate();
                 this.MyTabs.Items.Add(MyTab);
             }
         }

@@ -95,8 +95,9 @@ namespace SolvoRio.SolnoRa_SA.UploadDocuments
 
         private void btnUpload_Click(object sender, EventArgs e)
         {
+            DataRow[] MySelected = this.Selected_Rows();
             DataTable MyRows = this.MyTable.Clone();
-            foreach (DataRow MyRow in this.Selected_Rows())
+            foreach (DataRow MyRow in MySelected)
             {
                 MyRows.ImportRow(MyRow);
             }
@@ -109,7 +110,7 @@ namespace SolvoRio.SolnoRa_SA.UploadDocuments
                 System.Windows.Forms.MessageBox.Show(ex.Message, this.sTableName);
                 return;
             }
-            foreach (DataRow MyRow in this.Selected_Rows())
+            foreach (DataRow MyRow in MySelected)
             {
                 MyRow["Status"] = "SUBMITTED";
             }

@@ -164,6 +164,30 @@ public static class Harness
         return (System.Data.DataTable)Find<DataGridView>(MyForm).DataSource;
     }
 
+    /// <summary>
+    /// Types a value into a cell of a screen's grid through the cell's editing box.
+    /// </summary>
+    public static void Type_Cell(Control MyForm, int iRow, int iColumn, string sValue)
+    {
+        DataGridView MyGrid = Find<DataGridView>(MyForm);
+        MyGrid.CurrentCell = MyGrid.Rows[iRow].Cells[iColumn];
+        Assert.True(MyGrid.BeginEdit(true));
+        MyGrid.EditingControl.Text = sValue;
+        Assert.True(MyGrid.EndEdit());
+    }
+
+    /// <summary>
+    /// Presses New, then types the values into the row it made current, from its first column on.
+    /// </summary>
+    public static void New_Row(Control MyForm, params string[] sValues)
+    {
+        Press(MyForm, "New");
+        DataGridViewCell MyCell = Find<DataGridView>(MyForm).CurrentCell;
+        Assert.Equal(0, MyCell.ColumnIndex);
+        for (int i = 0; i < sValues.Length; i++)
+            Type_Cell(MyForm, MyCell.RowIndex, i, sValues[i]);
+    }
+
     public static void Press(Control MyForm, string sCaption)
     {
         Button MyButton = All_Controls(MyForm).OfType<Button>().First(button => button.Text.Replace("&", "") == sCaption && button.Visible);

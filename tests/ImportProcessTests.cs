@@ -68,7 +68,7 @@ public class ImportProcessTests
         using (Form MyMain = Harness.Start())
         {
             Form MyTab = Harness.Click(MyMain, sMenu);
-            Harness.Grid(MyTab).Rows[0][2] = "Changed";
+            Harness.Type_Cell(MyTab, 0, 2, "Changed");
             Harness.Press(MyTab, "Save");
             Assert.Equal(new[] { sSaved }, Harness.Rows(sQuery));
         }
@@ -96,12 +96,8 @@ public class ImportProcessTests
         using (Form MyMain = Harness.Start())
         {
             Form MyTab = Harness.Click(MyMain, "Import Process/Pre-Alert Notice/New Pre Alert");
-            DataTable MyRows = Harness.Grid(MyTab);
-            Assert.Equal(0, MyRows.Rows.Count);
-            DataRow MyRow = MyRows.NewRow();
-            MyRow["PANNo"] = "P2";
-            MyRow["SCNNo"] = "SCN2";
-            MyRows.Rows.Add(MyRow);
+            Assert.Equal(0, Harness.Grid(MyTab).Rows.Count);
+            Harness.New_Row(MyTab, "P2", "SCN2");
             Harness.Press(MyTab, "Save");
             Assert.Equal(new[] { "P1|SUBMITTED", "P2|NEW" }, Harness.Rows("SELECT PANNo, Status FROM PAN ORDER BY 1"));
         }

@@ -25,8 +25,8 @@ public class TableFormTests
             Form MyTab = sMenu == null ? Vessel_Tab(MyMain) : Harness.Click(MyMain, sMenu);
             DataTable MyRows = Harness.Grid(MyTab);
             Assert.Equal("A1|First", string.Join("|", MyRows.Rows[0].ItemArray));
-            MyRows.Rows[0]["Name"] = "Changed";
-            MyRows.Rows.Add("B2", "Second");
+            Harness.Type_Cell(MyTab, 0, 1, "Changed");
+            Harness.New_Row(MyTab, "B2", "Second");
             Harness.Press(MyTab, "Save");
             Assert.Equal(new[] { "A1|Changed", "B2|Second" }, Harness.Rows("SELECT * FROM " + sTable + " ORDER BY 1"));
         }
@@ -49,7 +49,7 @@ public class TableFormTests
         {
             Harness.Dialog(() => Harness.Click(MyMain, sMenu), MyDialog =>
             {
-                Harness.Grid(MyDialog).Rows.Add(sRow.Split('|'));
+                Harness.New_Row(MyDialog, sRow.Split('|'));
                 Harness.Press(MyDialog, "Save");
             });
             Assert.Equal(new[] { sRow }, Harness.Rows("SELECT * FROM " + sTable));
@@ -71,8 +71,7 @@ public class TableFormTests
                 Assert.Equal("Company: Agent Co    Online ID: SA01", Harness.Find<Label>(MyDialog).Text);
                 Assert.Equal("LIC-1|SolnoRa SA", string.Join("|", Harness.Grid(MyDialog).Rows[0].ItemArray));
                 Assert.True(Harness.Find<DataGridView>(MyDialog).ReadOnly);
-                Assert.False(Harness.Find<DataGridView>(MyDialog).AllowUserToAddRows);
-                Assert.DoesNotContain(MyDialog.Controls.Cast<Control>().SelectMany(control => control.Controls.Cast<Control>()), control => control.Text == "Save" && control.Visible);
+                Assert.DoesNotContain(MyDialog.Controls.Cast<Control>().SelectMany(control => control.Controls.Cast<Control>()), control => (control.Text == "Save" || control.Text == "New") && control.Visible);
             });
         }
     }
@@ -87,7 +86,7 @@ public class TableFormTests
             {
                 Assert.Equal("Company: Agent Co    Online ID: SA01", Harness.Find<Label>(MyDialog).Text);
                 Assert.Equal(0, Harness.Grid(MyDialog).Rows.Count);
-                Harness.Grid(MyDialog).Rows.Add("abc-123 x", "SolnoRa SA");
+                Harness.New_Row(MyDialog, "abc-123 x", "SolnoRa SA");
                 Harness.Press(MyDialog, "Save");
             });
             Assert.Equal(new[] { "LIC-1|Old", "abc-123 x|SolnoRa SA" }, Harness.Rows("SELECT * FROM LicProfile ORDER BY 1"));
@@ -102,8 +101,8 @@ public class TableFormTests
         {
             Form MyTab = Harness.Click(MyMain, "Table Center/Country");
             DataTable MyRows = Harness.Grid(MyTab);
-            MyRows.Rows.Add("SG", "Singapore");
-            MyRows.Rows.Add("MY", "Duplicate");
+            Harness.New_Row(MyTab, "SG", "Singapore");
+            Harness.New_Row(MyTab, "MY", "Duplicate");
             Assert.Contains("UNIQUE constraint failed", Harness.Dialog(() => Harness.Press(MyTab, "Save")));
             Assert.Equal(new[] { "MY|Malaysia" }, Harness.Rows("SELECT * FROM Country"));
             Assert.Equal(3, MyRows.Rows.Count);

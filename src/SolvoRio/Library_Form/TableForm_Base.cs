@@ -10,9 +10,9 @@ namespace SolvoRio.Library_Form.TableForm
 {
     /// <summary>
     /// A grid over one local table, optionally filtered, in a mode: "EDIT" (edit, add and delete rows),
-    /// "NEW" (starts with no rows; add rows), "DELETE" (read-only; Delete removes the selected rows) or
-    /// "VIEW" (read-only). Save writes the changes, but not the blank rows the grid adds; a new row's
-    /// Status starts as "NEW".
+    /// "NEW" (starts with no rows; add and delete rows), "DELETE" (read-only; Delete removes the selected
+    /// rows) or "VIEW" (read-only). New (EDIT, NEW) adds a row, in place of the grid's own new-row line,
+    /// which Mono's grid mishandles; a new row's Status starts as "NEW". Save writes the changes.
     /// </summary>
     public class TableForm_Base : Form
     {
@@ -48,10 +48,13 @@ namespace SolvoRio.Library_Form.TableForm
             this.sSelectSQL = "SELECT * FROM " + sTableName + " " + sFilter;
             this.oValues = oValues;
             this.dataGridView1.ReadOnly = sMode == "DELETE" || sMode == "VIEW";
-            this.dataGridView1.AllowUserToAddRows = sMode == "EDIT" || sMode == "NEW";
-            this.dataGridView1.AllowUserToDeleteRows = sMode == "EDIT";
+            this.dataGridView1.AllowUserToDeleteRows = sMode == "EDIT" || sMode == "NEW";
             this.btnDelete.Visible = sMode == "DELETE";
             this.btnSave.Visible = sMode != "VIEW";
+            if (sMode == "EDIT" || sMode == "NEW")
+            {
+                this.Add_Button("New", this.btnNew_Click);
+            }
             result = this.DBAccess.Open_DBConnection("SystemDB");
             if (result == false)
             {
@@ -96,14 +99,6 @@ namespace SolvoRio.Library_Form.TableForm
         {
             this.dataGridView1.EndEdit();
             this.BindingContext[this.MyTable].EndCurrentEdit();
-            // The grid's placeholder rows that nothing was typed into are not saved.
-            foreach (DataRow MyRow in this.MyTable.Select("", "", DataViewRowState.Added))
-            {
-                if (this.MyTable.Columns.Cast<DataColumn>().All(column => MyRow[column].Equals(column.DefaultValue)))
-                {
-                    MyRow.Delete();
-                }
-            }
             try
             {
                 this.DBAccess.Save_DataTable(this.MyTable, this.sSelectSQL, this.oValues);
@@ -134,6 +129,18 @@ namespace SolvoRio.Library_Form.TableForm
             this.Save_Table();
         }
 
+        /// <summary>
+        /// Adds a row and puts the current cell on its first column, so that typing fills it.
+        /// </summary>
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            DataRow MyRow = this.MyTable.NewRow();
+            this.MyTable.Rows.Add(MyRow);
+            this.dataGridView1.CurrentCell = this.dataGridView1.Rows.Cast<DataGridViewRow>()
+                .First(row => ((DataRowView)row.DataBoundItem).Row == MyRow).Cells[0];
+            this.dataGridView1.Focus();
+        }
+
         private void btnDelete_Click(object sender, EventArgs e)
         {
             foreach (DataRow MyRow in this.Selected_Rows())
@@ -155,6 +162,7 @@ namespace SolvoRio.Library_Form.TableForm
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.Dock = DockStyle.Fill;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

@@ -113,7 +113,7 @@ namespace SolvoRio.Library_Form.TableForm
 
         protected DataRow[] Selected_Rows()
         {
-            return this.dataGridView1.SelectedRows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
+            return this.dataGridView1.SelectedRows.Cast<DataGridViewRow>()
                 .Select(row => ((DataRowView)row.DataBoundItem).Row).ToArray();
         }
 

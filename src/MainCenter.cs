@@ -173,13 +173,12 @@ namespace VelreTia
        
         #region Notification & Background Process
         /// <summary>
-        /// Attaches the tick handler, sets the interval from configuration, starts the timer and
-        /// runs one check at once.
+        /// Sets the interval from configuration, starts the timer, whose tick handler
+        /// InitializeComponent attaches, and runs one check at once.
         /// </summary>
         private void Start_BGWork()
         {
             int Time = Convert.ToInt32(ConfigurationManager.AppSettings["Timer"]);
-            timer1.Tick += new EventHandler(timer1_Tick);
             // The "Timer" app setting is read as whole minutes and multiplied up to the
             // milliseconds the timer expects. For example, a setting of 5 gives 5 × 60000 = 300000
             // ms between checks. The setting must be a positive whole number: a missing key
@@ -196,7 +195,8 @@ namespace VelreTia
 
         /// <summary>
         /// Runs on the background worker's thread. It updates the connection display, then asks for
-        /// the pending document count only when connected and an online ID is set.
+        /// the pending document count only when connected and an online ID is set. The status bar
+        /// and the warning belong to the UI thread, so they are reached through Invoke.
         /// </summary>
         private void AlertNotification()
         {
@@ -205,22 +205,28 @@ namespace VelreTia
             lInternetConnection = SolvoRio.Library_Resources.RA_Internet.Check_SolnoRaConnection();
             if (lInternetConnection == false)
             {
-                this.lblInternetConnection.Glyph = VelreTia.Properties.Resources.Network_Globe_Disconnected_icon;
-                this.lblInternetConnection.Caption = "No Connection";
-                this.barStaticItem_Internet.Enabled = false;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    this.lblInternetConnection.Glyph = VelreTia.Properties.Resources.Network_Globe_Disconnected_icon;
+                    this.lblInternetConnection.Caption = "No Connection";
+                    this.barStaticItem_Internet.Enabled = false;
+                });
             }
             else
             {
-                this.lblInternetConnection.Glyph = VelreTia.Properties.Resources.Globe_Internet_icon;
-                this.lblInternetConnection.Caption = "Connected";
-                this.barStaticItem_Internet.Enabled = true;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    this.lblInternetConnection.Glyph = VelreTia.Properties.Resources.Globe_Internet_icon;
+                    this.lblInternetConnection.Caption = "Connected";
+                    this.barStaticItem_Internet.Enabled = true;
+                });
 
                 // With a connection but an empty online ID, a warning is shown instead of asking
                 // the server for pending documents. The pending count then keeps its previous
                 // value.
                 if (SolvoRio.SolnoRa.ProfileClass.SolnoRa_UserProfile.SolnoRa_OnlineID == "")
                 {
-                    MessageBox.Show("Online ID, User ID / Password is blank!  Please setting company profile before upload or download from server!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.Invoke((MethodInvoker)delegate { MessageBox.Show("Online ID, User ID / Password is blank!  Please setting company profile before upload or download from server!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning); });
                 }
                 else
                 {   
@@ -242,11 +248,11 @@ namespace VelreTia
         private void Load_SolnoRaParameter()
         {
  
-            // A failed connection only shows a message; loading continues with the same connection
-            // object.
+            // A failed connection shows a message and loads no profile.
             if (!this.DBAccess.Open_DBConnection("SystemDB"))
             {
                 MessageBox.Show("Fail to connect to database", "Open Connection");
+                return;
             }
             // The shared connection, dataset and company profile table name are set on the table
             // descriptor before the profile is read, because the profile lookup uses this
@@ -584,6 +590,7 @@ namespace VelreTia
             if (result == true)
             {
                 MyForm.ShowDialog();
+                MyForm.Dispose();
                 
             }
         }
@@ -624,6 +631,7 @@ namespace VelreTia
             SplashScreenManager.CloseForm(false);
 
              MyForm.ShowDialog();
+            MyForm.Dispose();
         }
 
         private void SetupLic_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -642,6 +650,7 @@ namespace VelreTia
             SplashScreenManager.CloseForm(false);
             
             MyForm.ShowDialog();
+            MyForm.Dispose();
         }
 
         private void LicInfo_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -658,6 +667,7 @@ namespace VelreTia
             System.Windows.Forms.Form MyForm = new SolvoRio.Library_Form.ControlForm.AgentProfile(ref result,Table_DBConnect, lic_Table);
 
             MyForm.ShowDialog();
+            MyForm.Dispose();
             
         }
 
@@ -676,6 +686,7 @@ namespace VelreTia
             if (result == true)
             {
                 MyForm.ShowDialog();
+                MyForm.Dispose();
             }
         }
 
@@ -859,6 +870,7 @@ namespace VelreTia
             if (result == true)
             {
                 MyForm.ShowDialog();
+                MyForm.Dispose();
             }
 
 
@@ -884,6 +896,7 @@ namespace VelreTia
             // The sync dialog is modal and is shown without a wait form or a result check.
             System.Windows.Forms.Form MyForm = new SolvoRio.SolnoRa_Tools.DBSync.Database_Sync();
             MyForm.ShowDialog();
+            MyForm.Dispose();
         }
 
         private void ribbonControl1_Click(object sender, EventArgs e)
@@ -914,6 +927,13 @@ namespace VelreTia
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A check that threw leaves the state of the last one, so it raises no alert; its error
+            // is shown on the status bar instead.
+            if (e.Error != null)
+            {
+                this.lblInternetConnection.Caption = e.Error.Message;
+                return;
+            }
             if (lInternetConnection == true)
             {
                 if (iPendingDoc > 0)

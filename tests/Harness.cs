@@ -60,14 +60,15 @@ public static class Harness
     }
 
     /// <summary>
-    /// Closes what an earlier test left open (alerts, screens), then starts MainCenter.
+    /// Closes what an earlier test left open (alerts, screens), then starts MainCenter, handing it to Before_Show first.
     /// </summary>
-    public static MainCenter Start()
+    public static MainCenter Start(Action<MainCenter> Before_Show = null)
     {
         foreach (Form MyForm in Application.OpenForms.Cast<Form>().ToArray())
             MyForm.Close();
         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         MainCenter MyMain = new MainCenter();
+        if (Before_Show != null) Before_Show(MyMain);
         MyMain.Show();
         Pump(300);
         return MyMain;

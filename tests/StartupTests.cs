@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using SolvoRio.Library_Resources;
 using SolvoRio.SolnoRa.ProfileClass;
@@ -75,9 +76,11 @@ public class StartupTests
     public void Background_Check_Without_Hub_Shows_No_Connection_And_No_Alert()
     {
         Harness.New_Database(true, Harness.Profile);
-        using (Form MyMain = Harness.Start())
+        int iThread = 0;
+        using (Form MyMain = Harness.Start(MyForm => Harness.Find<StatusStrip>(MyForm).Items[4].TextChanged += (sender, e) => iThread = Thread.CurrentThread.ManagedThreadId))
         {
             Assert.True(Harness.Wait_For(() => Harness.Find<StatusStrip>(MyMain).Items[4].Text == "No Connection"));
+            Assert.Equal(Thread.CurrentThread.ManagedThreadId, iThread);
             Harness.Pump(500);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form.Text == "Pending Download");
         }

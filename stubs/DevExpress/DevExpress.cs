@@ -60,13 +60,7 @@ namespace DevExpress.XtraBars
         private void Update_Entries()
         {
             foreach (ToolStripItem MyEntry in this.MyEntries)
-            {
-                ToolStrip MyOwner = MyEntry.Owner;
-                if (MyOwner != null && MyOwner.InvokeRequired)
-                    MyOwner.Invoke(new Action(() => this.Show_Item(MyEntry)));
-                else
-                    this.Show_Item(MyEntry);
-            }
+                this.Show_Item(MyEntry);
         }
 
         /// <summary>

@@ -233,10 +233,9 @@ namespace VelreTia
                     // ------------------------------------
                     // Get the number of pending documents
                     // ------------------------------------
-                    bool result = false;
                     // The server count is written into iPendingDoc by reference; the completion
                     // handler decides whether to alert on it.
-                    result = SolvoRio.SolnoRa_SA.DownloadDoc.Notification_Class.Download_PendingDoc(ref iPendingDoc);                   
+                    SolvoRio.SolnoRa_SA.DownloadDoc.Notification_Class.Download_PendingDoc(ref iPendingDoc);                   
                 }               
             }
 
@@ -623,7 +622,6 @@ namespace VelreTia
 
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
 
-            bool result = false;
             System.Windows.Forms.Form MyForm = new SolvoRio.SolnoRa.GeneralForm.SolnoRa_LoginInfo(Table_DBConnect);
 
             // The wait form is closed before ShowDialog, because the dialog blocks until the user
